@@ -212,7 +212,7 @@ public partial class CustomizeManager : MonoBehaviour
             lionVinny.gameObject.transform.GetChild(1).gameObject.SetActive(false);
         }
 
-        if (PlayerPrefs.GetInt("BoughtKoalaBearVinny") == 1)
+        if (PlayerPrefs.GetInt("BoughtKoalabearVinny") == 1)
         {
             koalabearVinny.gameObject.transform.GetChild(0).gameObject.SetActive(false);
             koalabearVinny.gameObject.transform.GetChild(1).gameObject.SetActive(true);

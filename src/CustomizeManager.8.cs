@@ -285,7 +285,7 @@ public partial class CustomizeManager : MonoBehaviour
     public void OthersTab()
     {
         VinnyTAB.GetComponent<Image>().color = new Color32(255, 255, 255, 255);
-        OthersTAB.GetComponent<Image>().color = new Color32(85, 255, 210, 255);
+        OthersTAB.GetComponent<Image>().color = new Color32(0, 0, 0, 255);
         VinnyPanel.SetActive(false);
         OthersPanel.SetActive(true);
     }

@@ -50,8 +50,7 @@ public class LevelManager : MonoBehaviour
             Time.timeScale = 0f;
             thePauseScreen.SetActive(true);
             thePlayer.SetActive(true);
-            // Halved on each pause and never restored in this class, so every pause and resume
-            // leaves the music quieter.
+            // Halved while paused; ResumeGame doubles it back.
             BGMMusic.volume = BGMMusic.volume / 2;
         }
         backOnce = true;
@@ -383,6 +382,7 @@ public class LevelManager : MonoBehaviour
         // next scaled step.
         Time.timeScale = 0.000001f;
         backOnce = false;
+        BGMMusic.volume = BGMMusic.volume * 2;
 
         StartCoroutine(Countdown(4));
     }

@@ -36,8 +36,8 @@ public class SettingsManager : MonoBehaviour
         // Restores normal time in case the previous scene left the game paused.
         Time.timeScale = 1;
 
-        // SettingSoundtoZero is set only by backButton. Until then every visit resets both
-        // settings to 1, and leaving with Escape does not set it.
+        // SettingSoundtoZero is set on leaving, by backButton or Escape. Until then every visit
+        // resets both settings to 1.
         if (PlayerPrefs.GetInt("SettingSoundtoZero") == 1)
         {
             soundSlider.value = PlayerPrefs.GetInt("SoundSettings");
@@ -60,6 +60,7 @@ public class SettingsManager : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.Escape))
         {
             playSoundOnce();
+            PlayerPrefs.SetInt("SettingSoundtoZero", 1);
             SceneManager.LoadScene("Scene1");
         }
     }
