@@ -154,8 +154,8 @@ public class CustomizeTests : GameTest
     {
         OpenShop(("CoinHolder", 80));
         string printed = Play("click buying1000Coins", "click buyingRemoveAds");
-        Assert.Contains("OnPurchaseFailed: FAIL. Product: 'coins_1000_spinyv'", printed);
-        Assert.Contains("OnPurchaseFailed: FAIL. Product: 'remove_ads_spinyv'", printed);
+        Assert.Contains("OnPurchaseFailed: FAIL. Product: '" + PurchaseManager.PRODUCT_1000_COINS + "'", printed);
+        Assert.Contains("OnPurchaseFailed: FAIL. Product: '" + PurchaseManager.PRODUCT_REMOVE_ADS + "'", printed);
         Assert.Equal(80, PlayerPrefs.GetInt("CoinHolder"));
         Assert.Equal(0, PlayerPrefs.GetInt("BoughtRemoveAds"));
         Assert.True(Find("RemoveAds1").activeSelf);

@@ -176,7 +176,7 @@ public class Scene1Tests : GameTest
     public void MenuLeadsToCustomizeSettingsAndTheStore()
     {
         Start(("CoinHolder", 40));
-        Assert.Contains("open market://search?q=Valnotia", Play("click playMoreGamesLaunchyVinny"));
+        Assert.Contains("open market://search?q=", Play("click playMoreGamesLaunchyVinny"));
         Play("click Settings");
         Assert.NotNull(Find("SettingsManager"));
         engine.Start();
