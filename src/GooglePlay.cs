@@ -107,6 +107,9 @@ public class GooglePlay : MonoBehaviour
 
             // Add first time login in memory
             PlayerPrefs.SetInt("FirstTimeLogin", 1);
+
+            // Report the score again, as the one from Start went out before sign-in
+            ReportScore(finalScore);
         }
 
         // Make the connectedMenu false and bring disconnectedMenu true

@@ -188,6 +188,8 @@ public class LevelManager : MonoBehaviour
         // Turned on after the sound-pref checks, so the loser sound plays even when music is set
         // off.
         LoserSound.SetActive(true);
+        // Those checks turn the music back on when it is set on; it stays off on the death screen.
+        BGM.SetActive(false);
         if (PlayerPrefs.GetInt("BoughtRemoveAds") == 0)
         {
             // Unless ads were bought off, about 30 percent of deaths show a plain video with no
@@ -237,15 +239,16 @@ public class LevelManager : MonoBehaviour
         if (result == ShowResult.Finished)
         {
             successAd = true;
-            // Writes the reward straight to prefs as coinCount plus 25; the shown coinCount does
-            // not change.
-            PlayerPrefs.SetInt("CoinHolder", coinCount + 25);
+            // The reward goes into coinCount, so the counter shows it and every later save keeps
+            // it, and is written to prefs straight away.
+            coinCount = coinCount + 25;
+            PlayerPrefs.SetInt("CoinHolder", coinCount);
 
         }
         else
         {
-            // Once successAd is set, the scene-exit methods skip saving coinCount, so the
-            // CoinHolder holding the reward is kept.
+            // A skipped or failed ad clears successAd, so the scene exits save coinCount again; it
+            // already holds any earlier reward.
             successAd = false;
         }
 

@@ -96,20 +96,20 @@ public class SettingsManager : MonoBehaviour
     
 	/// <summary>
 	/// Scans the installed packages for an exact name match and returns false when none match.
-	/// Needs the current Android activity.
+	/// Needs the current Android activity; each Java handle is released when it goes out of scope.
 	/// </summary>
 	bool checkPackageAppIsPresent(string package)
 	{
-		AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject curerntActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
+		using AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		using AndroidJavaObject curerntActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
 
 		// To get list of packages installed
-		AndroidJavaObject pm = curerntActivity.Call<AndroidJavaObject>("getPackageManager");
-		AndroidJavaObject installedPackages = pm.Call<AndroidJavaObject>("getInstalledPackages", 0);
+		using AndroidJavaObject pm = curerntActivity.Call<AndroidJavaObject>("getPackageManager");
+		using AndroidJavaObject installedPackages = pm.Call<AndroidJavaObject>("getInstalledPackages", 0);
 		int size = installedPackages.Call<int>("size");
 		for (int i = 0; i < size; i++)
 		{
-			AndroidJavaObject jo = installedPackages.Call<AndroidJavaObject>("get", i);
+			using AndroidJavaObject jo = installedPackages.Call<AndroidJavaObject>("get", i);
 			string pkg = jo.Get<string>("packageName");
 			if (pkg.CompareTo(package) == 0)
 			{

@@ -163,11 +163,17 @@ public class Scene1Tests : GameTest
     [Theory]
     [InlineData("Finished", 65)]
     [InlineData("Skipped", 40)]
-    public void AdAfterDeathGivesCoinsOnlyWhenFinished(string result, int coins)
+    [InlineData("Finished Finished Skipped", 90)]
+    public void AdAfterDeathGivesCoinsOnlyWhenFinished(string results, int coins)
     {
         Start(("CoinHolder", 40));
-        Play("click beginGame", "touch KillPlane", "ad " + result, "click addCoinsWithAds");
+        Play("click beginGame", "touch KillPlane");
+        foreach (string result in results.Split(' '))
+        {
+            Play("ad " + result, "click addCoinsWithAds");
+        }
         Assert.False(Find("adBanner").activeSelf);
+        Assert.Equal("" + coins, Text("coinText"));
         Play("click returnHome", "frame");
         Assert.Equal("" + coins, Text("coinText"));
     }

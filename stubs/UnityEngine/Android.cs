@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         public static readonly List<string> installedPackages = new List<string>();
 
@@ -40,6 +40,11 @@ namespace UnityEngine
         public T Get<T>(string fieldName)
         {
             return (T)value;
+        }
+
+        // A handle here holds no Java reference, so there is nothing to release.
+        public void Dispose()
+        {
         }
     }
 
