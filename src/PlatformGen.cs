@@ -102,7 +102,7 @@ public class PlatformGen : MonoBehaviour
             else
             {
                 // The float overload includes both ends, so the step is 5.1 to 6 units.
-                randomHeight = Random.Range(5.1f, 6f); ;
+                randomHeight = Random.Range(5.1f, 6f);
 
                 platformSelector = Random.Range(3, thePlatformPoolings.Length);
 

@@ -19,7 +19,7 @@ public class PlatformPooling : MonoBehaviour {
         // Pre-made copies start off so none appear before they are placed.
         for(int i = 0; i < pooledAmount; i++)
         {
-            GameObject platform = (GameObject)Instantiate(pooledPlatform);
+            GameObject platform = Instantiate(pooledPlatform);
 
             platform.SetActive(false);
 
@@ -41,7 +41,7 @@ public class PlatformPooling : MonoBehaviour {
             }
         }
 
-        GameObject platform = (GameObject)Instantiate(pooledPlatform);
+        GameObject platform = Instantiate(pooledPlatform);
 
         platform.SetActive(false);
        

@@ -75,202 +75,202 @@ public class PlayerController : MonoBehaviour {
             // The skin is spawned at a fixed world point of (0, -1.46, 0) and then parented to the
             // player. Reparenting keeps the world position, so the model's offset from the player
             // depends on where the player stands when Start runs.
-            GameObject vinnyInstance = (GameObject)Instantiate (mainVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+            GameObject vinnyInstance = Instantiate (mainVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
             vinnyInstance.transform.parent = transform;
         }
 
             else if (PlayerPrefs.GetInt ("SETcatVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (catVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (catVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else if (PlayerPrefs.GetInt ("SETdogVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (dogVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (dogVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETrabbitVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (rabbitVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (rabbitVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SEThamsterVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (hamsterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (hamsterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETparrotVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (parrotVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (parrotVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETchickenVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (chickenVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (chickenVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETcowVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (cowVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (cowVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETfoxVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (foxVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (foxVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETdonkeyVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (donkeyVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (donkeyVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETsheepVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (sheepVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (sheepVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETroosterVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (roosterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (roosterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETzebraVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (zebraVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (zebraVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETpenguinVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (penguinVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (penguinVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETelephantVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (elephantVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (elephantVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETmonkeyVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (monkeyVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (monkeyVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETtigerVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (tigerVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (tigerVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETlionVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (lionVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (lionVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETkoalabearVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (koalabearVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (koalabearVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETowlVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (owlVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (owlVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETracoonVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (racoonVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (racoonVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETporcupineVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (porcupineVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (porcupineVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETpigVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (pigVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (pigVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETchixypieVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (chixypieVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (chixypieVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETsealVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (sealVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (sealVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETduckVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (duckVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (duckVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETdeerhornVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (deerVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (deerVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETboarVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (boarVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (boarVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETbearVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (bearVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (bearVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETeagleVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (eagleVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (eagleVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SEToctopusVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (octopusVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (octopusVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETsquidVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (squidVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (squidVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETlobsterVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (lobsterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (lobsterVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETcheetahVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (cheetahVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (cheetahVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETsnakeVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (snakeVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (snakeVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETgiraffeVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (giraffeVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (giraffeVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETbaby1Vinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (baby1, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (baby1, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETbaby2Vinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (baby2, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (baby2, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETstarfishVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (starfish, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (starfish, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
             else  if (PlayerPrefs.GetInt ("SETSGVinny") == 1) {
-                GameObject vinnyInstance = (GameObject)Instantiate (SGVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (SGVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }
 
@@ -278,7 +278,7 @@ public class PlayerController : MonoBehaviour {
             {
                 // The fallback spawns the default skin when no skin key is set to 1, so the player
                 // always gets exactly one child model.
-                GameObject vinnyInstance = (GameObject)Instantiate (mainVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
+                GameObject vinnyInstance = Instantiate (mainVinny, new Vector3 (0f, -1.46f, 0f), Quaternion.identity);
                 vinnyInstance.transform.parent = transform;
             }  
     }

@@ -76,7 +76,7 @@ public class PreGameManager : MonoBehaviour
 			// Keys are checked top to bottom and the first one equal to 1 wins. If several flags
 			// are 1, the skin earlier in this chain is used. A missing key reads as 0 and is
 			// skipped.
-			GameObject player = (GameObject)Instantiate(mainVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(mainVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			// With worldPositionStays false, the instantiate position is kept as a local offset
 			// inside the canvas rather than converted.
 			player.transform.SetParent(canvas.transform, false);
@@ -89,238 +89,238 @@ public class PreGameManager : MonoBehaviour
 		{
 			// Every branch repeats the same three steps and only the prefab differs. A new skin
 			// needs its own key and its own branch in this chain.
-			GameObject player = (GameObject)Instantiate(catVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(catVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETdogVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(dogVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(dogVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETrabbitVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(rabbitVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(rabbitVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SEThamsterVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(hamsterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(hamsterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETparrotVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(parrotVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(parrotVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETchickenVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(chickenVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(chickenVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETcowVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(cowVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(cowVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETfoxVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(foxVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(foxVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETdonkeyVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(donkeyVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(donkeyVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETsheepVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(sheepVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(sheepVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETroosterVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(roosterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(roosterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETzebraVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(zebraVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(zebraVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 
 		else if (PlayerPrefs.GetInt("SETpenguinVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(penguinVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(penguinVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETelephantVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(elephantVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(elephantVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETmonkeyVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(monkeyVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(monkeyVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETtigerVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(tigerVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(tigerVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETlionVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(lionVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(lionVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETkoalabearVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(koalabearVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(koalabearVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETowlVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(owlVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(owlVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETracoonVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(racoonVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(racoonVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETporcupineVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(porcupineVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(porcupineVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETpigVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(pigVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(pigVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETchixypieVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(chixypieVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(chixypieVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETsealVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(sealVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(sealVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETduckVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(duckVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(duckVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETdeerhornVinny") == 1)
 		{
 			// The deer skin is chosen by the key SETdeerhornVinny, not SETdeerVinny.
-			GameObject player = (GameObject)Instantiate(deerVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(deerVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETboarVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(boarVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(boarVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETbearVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(bearVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(bearVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETeagleVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(eagleVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(eagleVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SEToctopusVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(octopusVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(octopusVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETsquidVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(squidVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(squidVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETlobsterVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(lobsterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(lobsterVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETcheetahVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(cheetahVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(cheetahVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETsnakeVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(snakeVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(snakeVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETgiraffeVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(giraffeVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(giraffeVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETbaby1Vinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(baby1, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(baby1, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETbaby2Vinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(baby2, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(baby2, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETstarfishVinny") == 1)
 		{
-			GameObject player = (GameObject)Instantiate(starfish, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(starfish, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
 		else if (PlayerPrefs.GetInt("SETSGVinny") == 1)
 		{
 			// SGVinny is checked last, so any other flag set to 1 takes precedence over it.
-			GameObject player = (GameObject)Instantiate(SGVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(SGVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
@@ -328,7 +328,7 @@ public class PreGameManager : MonoBehaviour
 		{
 			// Reached when no flag is 1, for example on a fresh install where every key reads 0.
 			// The default mainVinny skin is spawned.
-			GameObject player = (GameObject)Instantiate(mainVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
+			GameObject player = Instantiate(mainVinny, new Vector3(0, -468.5f, 0), Quaternion.identity);
 			player.transform.SetParent(canvas.transform, false);
 			player.transform.position = characterV.transform.position;
 		}
