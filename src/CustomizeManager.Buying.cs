@@ -56,7 +56,7 @@ public partial class CustomizeManager : MonoBehaviour {
         Advertisement.Show("rewardedVideo", options);
     }
 
-    private void HandleShowResult1(ShowResult result)
+    private void HandleUnlockAdResult(ShowResult result)
     {
         // Only a fully watched ad counts toward an unlock; skipped or failed results leave every
         // video count unchanged. The first selection flag that is true wins, so the flags are
@@ -119,9 +119,9 @@ public partial class CustomizeManager : MonoBehaviour {
     {
         ShowOptions options = new ShowOptions();
         // The progress goes to whichever character was last picked through the select methods,
-        // because HandleShowResult1 reads the selection flags when the ad finishes, not when it
+        // because HandleUnlockAdResult reads the selection flags when the ad finishes, not when it
         // starts.
-        options.resultCallback = HandleShowResult1;
+        options.resultCallback = HandleUnlockAdResult;
         Advertisement.Show("rewardedVideo", options);
     }
 
@@ -417,7 +417,7 @@ public partial class CustomizeManager : MonoBehaviour {
 
     /// <summary>
     /// Opens the ad panel for this character and shows its current progress toward 4 ads. Making
-    /// this flag the only true one decides where HandleShowResult1 credits the next finished ad.
+    /// this flag the only true one decides where HandleUnlockAdResult credits the next finished ad.
     /// </summary>
     public void buyPorcupine()
     {
@@ -659,7 +659,7 @@ public partial class CustomizeManager : MonoBehaviour {
             watchVidCountText.text = PlayerPrefs.GetInt("BoarVideoCount") + "/12";
             boarVideoCountText.text = PlayerPrefs.GetInt("BoarVideoCount") + "/12";
             // Twelve-ad tier. Bear and Eagle use this goal too, and their counts rise only through
-            // HandleShowResult1 while their flag is selected.
+            // HandleUnlockAdResult while their flag is selected.
             watchVideoCountSlider.maxValue = 12;
             watchVideoCountSlider.value = PlayerPrefs.GetInt("BoarVideoCount");
             if (PlayerPrefs.GetInt("BoarVideoCount") == 12)

@@ -101,16 +101,16 @@ public class SettingsManager : MonoBehaviour
 	bool checkPackageAppIsPresent(string package)
 	{
 		using AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		using AndroidJavaObject curerntActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
+		using AndroidJavaObject currentActivity = unity.GetStatic<AndroidJavaObject>("currentActivity");
 
 		// To get list of packages installed
-		using AndroidJavaObject pm = curerntActivity.Call<AndroidJavaObject>("getPackageManager");
+		using AndroidJavaObject pm = currentActivity.Call<AndroidJavaObject>("getPackageManager");
 		using AndroidJavaObject installedPackages = pm.Call<AndroidJavaObject>("getInstalledPackages", 0);
 		int size = installedPackages.Call<int>("size");
 		for (int i = 0; i < size; i++)
 		{
-			using AndroidJavaObject jo = installedPackages.Call<AndroidJavaObject>("get", i);
-			string pkg = jo.Get<string>("packageName");
+			using AndroidJavaObject packageInfo = installedPackages.Call<AndroidJavaObject>("get", i);
+			string pkg = packageInfo.Get<string>("packageName");
 			if (pkg.CompareTo(package) == 0)
 			{
 				return true;
